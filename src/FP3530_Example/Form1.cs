@@ -224,7 +224,7 @@ namespace FP3530_Example
 				int speed;
 
 				mPrinterModel = comboBox_PrType.SelectedIndex;
-				port = Convert.ToInt32(comboBox_Port.SelectedItem.ToString().TrimStart('C', 'O', 'M'));
+				port = Convert.ToInt32(System.Text.RegularExpressions.Regex.Match(comboBox_Port.SelectedItem.ToString(), @"\d+$").Value);
 				speed = Convert.ToInt32(comboBox_Speed.SelectedItem.ToString());
 
 				FP2000KL = null;
