@@ -96,10 +96,10 @@ namespace FP3530
 			return mLastError + 1;
 		}
 
-		public int CMD_38_0_0(ref string allReceipt, ref string fiscReceipt)
+		private int Receipts(int command, string data, ref string allReceipt, ref string fiscReceipt)
 		{
 			string[] fields;
-			int error = Send(38, "", out fields);
+			int error = Send(command, data, out fields);
 
 			if (error == 0)
 			{
@@ -107,6 +107,11 @@ namespace FP3530
 				fiscReceipt = fields[1];
 			}
 			return error;
+		}
+
+		public int CMD_38_0_0(ref string allReceipt, ref string fiscReceipt)
+		{
+			return Receipts(38, "", ref allReceipt, ref fiscReceipt);
 		}
 
 		public int CMD_39_0_0(ref string allReceipt)
@@ -127,15 +132,7 @@ namespace FP3530
 
 		public int CMD_48_0_0(string opCode, string opPwd, string tillNmb, ref string allReceipt, ref string fiscReceipt)
 		{
-			string[] fields;
-			int error = Send(48, opCode + "," + opPwd + "," + tillNmb, out fields);
-
-			if (error == 0)
-			{
-				allReceipt = fields[0];
-				fiscReceipt = fields[1];
-			}
-			return error;
+			return Receipts(48, opCode + "," + opPwd + "," + tillNmb, ref allReceipt, ref fiscReceipt);
 		}
 
 		public int CMD_49_0_0(string line1, string line2, string taxGr, string price, string quantity, string perc)
@@ -202,15 +199,7 @@ namespace FP3530
 
 		public int CMD_56_0_0(ref string allReceipt, ref string fiscReceipt)
 		{
-			string[] fields;
-			int error = Send(56, "", out fields);
-
-			if (error == 0)
-			{
-				allReceipt = fields[0];
-				fiscReceipt = fields[1];
-			}
-			return error;
+			return Receipts(56, "", ref allReceipt, ref fiscReceipt);
 		}
 
 		public int CMD_60_0_0()

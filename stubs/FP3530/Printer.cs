@@ -46,7 +46,6 @@ namespace FP3530
 
 			if (error >= 0)
 			{
-				answer = "";
 				Status[error] = true;
 				Status[5] = true;
 			}
@@ -122,12 +121,13 @@ namespace FP3530
 				case 53:
 					if (!mFiscalOpen) return NotPermitted;
 					m = Parse(data, @"^([^\t]*)\t(\D)(.*)$");
-					amount = m.Groups[3].Value == "" ? Subtotal() - mTender : Round(Number(m.Groups[3].Value) * 100);
+					int subtotal = Subtotal();
+					amount = m.Groups[3].Value == "" ? subtotal - mTender : Round(Number(m.Groups[3].Value) * 100);
 					mTender += amount;
 					Print(m.Groups[1].Value);
 					Print("ПЛАЩАНЕ " + m.Groups[2].Value + " " + Money(amount));
-					answer = mTender < Subtotal() ? "D" + (Subtotal() - mTender) : "R" + (mTender - Subtotal());
-					if (answer[0] == 'R') Print("РЕСТО " + Money(mTender - Subtotal()));
+					answer = mTender < subtotal ? "D" + (subtotal - mTender) : "R" + (mTender - subtotal);
+					if (mTender >= subtotal) Print("РЕСТО " + Money(mTender - subtotal));
 					break;
 				case 56:
 					if (!mFiscalOpen || mTender < Subtotal()) return NotPermitted;
