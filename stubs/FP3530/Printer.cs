@@ -2,6 +2,7 @@
 // it keeps its state in memory, answers each command from what it was sent, and prints its paper to standard output.
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace FP3530
@@ -151,13 +152,9 @@ namespace FP3530
 					m = Parse(data, @"^([02])(.*)$");
 					bool zReport = m.Groups[1].Value == "0";
 					if (zReport) mZReports++;
-					int total = 0;
+					int total = mDaySums.Sum();
 					Print(zReport ? "Z ОТЧЕТ " + mZReports : "X ОТЧЕТ");
-					for (int i = 0; i < 8; i++)
-					{
-						total += mDaySums[i];
-						Print(TaxGroups[i] + " " + Money(mDaySums[i]));
-					}
+					for (int i = 0; i < 8; i++) Print(TaxGroups[i] + " " + Money(mDaySums[i]));
 					Print("ОБЩО " + Money(total));
 					if (command == 117) Print("ДЕПАРТАМЕНТИ: няма");
 					answer = mZReports + "," + total + "," + string.Join(",", mDaySums);
@@ -172,10 +169,7 @@ namespace FP3530
 
 		private int Subtotal()
 		{
-			int subtotal = 0;
-
-			foreach (int sum in mReceiptSums) subtotal += sum;
-			return subtotal;
+			return mReceiptSums.Sum();
 		}
 
 		private static Match Parse(string data, string pattern)
