@@ -1504,8 +1504,8 @@ namespace FP3530_Example
 
 			try
 			{
-				string maxSaleNumber = "";
-				string maxFiscMemNumber = "";
+				string sClosure = "";
+				string sTotal = "";
 				string sTotA = "";
 				string sTotB = "";
 				string sTotC = "";
@@ -1519,7 +1519,7 @@ namespace FP3530_Example
 				switch (mPrinterModel)
 				{
 					case 0:
-						error = FP1000KL.CMD_69_0_0("2", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP1000KL.CMD_69_0_0("2", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1527,7 +1527,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 1:
-						error = FP2000KL.CMD_69_0_0("2", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP2000KL.CMD_69_0_0("2", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1535,7 +1535,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 2:
-						error = FP550KL.CMD_69_0_0("2", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP550KL.CMD_69_0_0("2", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1546,8 +1546,8 @@ namespace FP3530_Example
 						return false;
 				}
 
-				closure = Convert.ToInt32(maxSaleNumber);
-				total = Convert.ToInt32(maxFiscMemNumber);
+				closure = Convert.ToInt32(sClosure);
+				total = Convert.ToInt32(sTotal);
 				totA = Convert.ToInt32(sTotA);
 				totB = Convert.ToInt32(sTotB);
 				totC = Convert.ToInt32(sTotC);
@@ -1570,8 +1570,8 @@ namespace FP3530_Example
 
 			try
 			{
-				string maxSaleNumber = "";
-				string maxFiscMemNumber = "";
+				string sClosure = "";
+				string sTotal = "";
 				string sTotA = "";
 				string sTotB = "";
 				string sTotC = "";
@@ -1585,7 +1585,7 @@ namespace FP3530_Example
 				switch (mPrinterModel)
 				{
 					case 0:
-						error = FP1000KL.CMD_69_0_0("0", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP1000KL.CMD_69_0_0("0", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1593,7 +1593,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 1:
-						error = FP2000KL.CMD_69_0_0("0", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP2000KL.CMD_69_0_0("0", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1601,7 +1601,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 2:
-						error = FP550KL.CMD_69_0_0("0", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP550KL.CMD_69_0_0("0", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1612,8 +1612,8 @@ namespace FP3530_Example
 						return false;
 				}
 
-				closure = Convert.ToInt32(maxSaleNumber);
-				total = Convert.ToInt32(maxFiscMemNumber);
+				closure = Convert.ToInt32(sClosure);
+				total = Convert.ToInt32(sTotal);
 				totA = Convert.ToInt32(sTotA);
 				totB = Convert.ToInt32(sTotB);
 				totC = Convert.ToInt32(sTotC);
@@ -1702,8 +1702,8 @@ namespace FP3530_Example
 
 			try
 			{
-				string maxSaleNumber = "";
-				string maxFiscMemNumber = "";
+				string sClosure = "";
+				string sTotal = "";
 				string sTotA = "";
 				string sTotB = "";
 				string sTotC = "";
@@ -1717,7 +1717,7 @@ namespace FP3530_Example
 				switch (mPrinterModel)
 				{
 					case 0:
-						error = FP1000KL.CMD_117_0_0("2", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP1000KL.CMD_117_0_0("2", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1725,7 +1725,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 1:
-						error = FP2000KL.CMD_117_0_0("2", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP2000KL.CMD_117_0_0("2", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1733,7 +1733,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 2:
-						error = FP550KL.CMD_117_0_0("2", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP550KL.CMD_117_0_0("2", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1744,8 +1744,8 @@ namespace FP3530_Example
 						return false;
 				}
 
-				closure = Convert.ToInt32(maxSaleNumber);
-				total = Convert.ToInt32(maxFiscMemNumber);
+				closure = Convert.ToInt32(sClosure);
+				total = Convert.ToInt32(sTotal);
 				totA = Convert.ToInt32(sTotA);
 				totB = Convert.ToInt32(sTotB);
 				totC = Convert.ToInt32(sTotC);
@@ -1768,8 +1768,8 @@ namespace FP3530_Example
 
 			try
 			{
-				string maxSaleNumber = "";
-				string maxFiscMemNumber = "";
+				string sClosure = "";
+				string sTotal = "";
 				string sTotA = "";
 				string sTotB = "";
 				string sTotC = "";
@@ -1783,7 +1783,7 @@ namespace FP3530_Example
 				switch (mPrinterModel)
 				{
 					case 0:
-						error = FP1000KL.CMD_117_0_0("0", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP1000KL.CMD_117_0_0("0", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1791,7 +1791,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 1:
-						error = FP2000KL.CMD_117_0_0("0", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP2000KL.CMD_117_0_0("0", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1799,7 +1799,7 @@ namespace FP3530_Example
 						}
 						break;
 					case 2:
-						error = FP550KL.CMD_117_0_0("0", "", ref maxSaleNumber, ref maxFiscMemNumber, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
+						error = FP550KL.CMD_117_0_0("0", "", ref sClosure, ref sTotal, ref sTotA, ref sTotB, ref sTotC, ref sTotD, ref sTotE, ref sTotF, ref sTotG, ref sTotH);
 						if (error != 0)
 						{
 							MessageBox.Show(CalcError(error));
@@ -1810,8 +1810,8 @@ namespace FP3530_Example
 						return false;
 				}
 
-				closure = Convert.ToInt32(maxSaleNumber);
-				total = Convert.ToInt32(maxFiscMemNumber);
+				closure = Convert.ToInt32(sClosure);
+				total = Convert.ToInt32(sTotal);
 				totA = Convert.ToInt32(sTotA);
 				totB = Convert.ToInt32(sTotB);
 				totC = Convert.ToInt32(sTotC);
