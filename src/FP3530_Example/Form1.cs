@@ -687,8 +687,8 @@ namespace FP3530_Example
 			{
 				int error = 0;
 				// convert to money format & quantity format
-				string price_money = string.Format("{0}.{1}", (int)((double)price / Math.Pow(10, (double)price_precision)), ((int)((double)price % Math.Pow(10, (double)price_precision))).ToString(string.Format("D{0}", price_precision)));
-				string quan_money = string.Format("{0}.{1}", (int)((double)quan / Math.Pow(10, (double)quan_precision)), ((int)((double)quan % Math.Pow(10, (double)quan_precision))).ToString(string.Format("D{0}", quan_precision)));
+				string price_money = string.Format("{0}.{1}", (int)(price / Math.Pow(10, price_precision)), ((int)(price % Math.Pow(10, price_precision))).ToString(string.Format("D{0}", price_precision)));
+				string quan_money = string.Format("{0}.{1}", (int)(quan / Math.Pow(10, quan_precision)), ((int)(quan % Math.Pow(10, quan_precision))).ToString(string.Format("D{0}", quan_precision)));
 
 				switch (mPrinterModel)
 				{
@@ -758,8 +758,8 @@ namespace FP3530_Example
 			{
 				int error = 0;
 				// convert to money format & quantity format
-				string price_money = string.Format("{0}.{1}", (int)((double)price / Math.Pow(10, (double)price_precision)), ((int)((double)price % Math.Pow(10, (double)price_precision))).ToString(string.Format("D{0}", price_precision)));
-				string quan_money = string.Format("{0}.{1}", (int)((double)quan / Math.Pow(10, (double)quan_precision)), ((int)((double)quan % Math.Pow(10, (double)quan_precision))).ToString(string.Format("D{0}", quan_precision)));
+				string price_money = string.Format("{0}.{1}", (int)(price / Math.Pow(10, price_precision)), ((int)(price % Math.Pow(10, price_precision))).ToString(string.Format("D{0}", price_precision)));
+				string quan_money = string.Format("{0}.{1}", (int)(quan / Math.Pow(10, quan_precision)), ((int)(quan % Math.Pow(10, quan_precision))).ToString(string.Format("D{0}", quan_precision)));
 				string discount_val = string.Format("{0}.{1:D2}", (int)percent, (int)(Math.Abs(percent) * 100.0) % 100);
 
 				switch (mPrinterModel)
@@ -1093,7 +1093,7 @@ namespace FP3530_Example
 				int error = 0;
 				string sAmount = "";
 				// convert to money format
-				string paysum_money = string.Format("{0}.{1}", (int)((double)paysum / Math.Pow(10, (double)paysum_precision)), ((int)((double)paysum % Math.Pow(10, (double)paysum_precision))).ToString(string.Format("D{0}", paysum_precision)));
+				string paysum_money = string.Format("{0}.{1}", (int)(paysum / Math.Pow(10, paysum_precision)), ((int)(paysum % Math.Pow(10, paysum_precision))).ToString(string.Format("D{0}", paysum_precision)));
 
 				switch (mPrinterModel)
 				{
@@ -1321,7 +1321,7 @@ namespace FP3530_Example
 					{
 						if (amount >= 0)
 						{
-							if ((tender == 0))
+							if (tender == 0)
 							{
 								if (false == CancelFiscalReceipt())
 								{
